@@ -763,18 +763,18 @@ namespace PELRILOR.Tech.LedSetTime
 			// Rows whose state is empty keep the default colour.
 			if (row.Cells["state"].Value.ToString() == "Green")
 			{
-				GvHistory["state", e.RowIndex].Style.ForeColor = Color.Green;
-				GvHistory["state", e.RowIndex].Style.SelectionForeColor = Color.Green;
+				GvHistory["State", e.RowIndex].Style.ForeColor = Color.Green;
+				GvHistory["State", e.RowIndex].Style.SelectionForeColor = Color.Green;
 			}
 			else if (row.Cells["state"].Value.ToString() == "Blue")
 			{
-				GvHistory["state", e.RowIndex].Style.ForeColor = Color.Blue;
-				GvHistory["state", e.RowIndex].Style.SelectionForeColor = Color.Blue;
+				GvHistory["State", e.RowIndex].Style.ForeColor = Color.Blue;
+				GvHistory["State", e.RowIndex].Style.SelectionForeColor = Color.Blue;
 			}
 			else if (row.Cells["state"].Value.ToString() == "Over")
 			{
-				GvHistory["state", e.RowIndex].Style.ForeColor = Color.Red;
-				GvHistory["state", e.RowIndex].Style.SelectionForeColor = Color.Red;
+				GvHistory["State", e.RowIndex].Style.ForeColor = Color.Red;
+				GvHistory["State", e.RowIndex].Style.SelectionForeColor = Color.Red;
 			}
 		}
 
