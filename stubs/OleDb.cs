@@ -23,16 +23,13 @@ namespace System.Data.OleDb
 			this._dataSource = Convert.ToString(builder["Data Source"]);
 		}
 
-		public ConnectionState State { get; private set; }
-
+		// Each command opens the database for itself (see Run), so Open and Close hold nothing.
 		public void Open()
 		{
-			this.State = ConnectionState.Open;
 		}
 
 		public void Close()
 		{
-			this.State = ConnectionState.Closed;
 		}
 
 		/// <summary>
