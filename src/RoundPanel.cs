@@ -68,6 +68,7 @@ namespace PELRILOR.Tech.LedSetTime
 			using (HatchBrush titleBrush = new HatchBrush(this.TitleHatchStyle, this.TitleBackColor, ControlPaint.Dark(this.TitleBackColor)))
 			using (Pen border = new Pen(this.TitleBackColor, 1))
 			using (SolidBrush textBrush = new SolidBrush(this.TitleForeColor))
+			using (StringFormat format = new StringFormat { LineAlignment = StringAlignment.Center })
 			{
 				path.AddArc(rect.Left, rect.Top, diameter, diameter, 180, 90);
 				path.AddArc(rect.Right - diameter, rect.Top, diameter, diameter, 270, 90);
@@ -78,7 +79,7 @@ namespace PELRILOR.Tech.LedSetTime
 				e.Graphics.FillPath(titleBrush, path);
 				e.Graphics.ResetClip();
 				e.Graphics.DrawPath(border, path);
-				e.Graphics.DrawString(this.Text, this.TitleFont, textBrush, new RectangleF(diameter / 2f, 0, this.Width - diameter, titleHeight), new StringFormat { LineAlignment = StringAlignment.Center });
+				e.Graphics.DrawString(this.Text, this.TitleFont, textBrush, new RectangleF(diameter / 2f, 0, this.Width - diameter, titleHeight), format);
 			}
 		}
 	}
