@@ -111,6 +111,8 @@ namespace PELRILOR.Tech.LedSetTime
 		private OleDbConnection _dbConn;
 
 		private bool _IsLocked = true;
+
+		private bool _IsLogPending;
 		public FrmSet()
 		{
 			this.InitializeComponent();
@@ -268,7 +270,7 @@ namespace PELRILOR.Tech.LedSetTime
 		}
 		private void FrmSet_Load(object sender, EventArgs e)
 		{
-			this.LblTime.Text = DateTime.Now.ToString("yyyy-dd-MM HH:mm:ss") + " " + DateTime.Now.DayOfWeek.ToString();
+			this.LblTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + DateTime.Now.DayOfWeek.ToString();
 			this._dbConn = new OleDbConnection(this._connectionString);
 			this.DtBegDate.Value = DateTime.Now;
 			this.DtEndDate.Value = DateTime.Now;
@@ -296,7 +298,6 @@ namespace PELRILOR.Tech.LedSetTime
 		{
 			string strSql = string.Format("select ID as [Count],Project,green as [Green(mins)],blue as [Blue(mins)],red as [Red(mins)],[inserttime] as SendTime from log where [inserttime] between #{0}# and #{1}# order by [inserttime] desc", beg.ToString("yyyy-MM-dd HH:mm:ss"), end.ToString("yyyy-MM-dd HH:mm:ss"));
 			DataTable tb = CommDbFuc.GetTableBySql(this._dbConn, strSql);
-			tb.Columns.Add("State", typeof(string));
 			int countG = 0;
 			int countB = 0;
 			int countR = 0;
@@ -305,6 +306,7 @@ namespace PELRILOR.Tech.LedSetTime
 			int iMs = -1;
 			if (tb != null)
 			{
+				tb.Columns.Add("State", typeof(string));
 				this.lblgrdContext.Text = tb.Rows.Count + " Bands";
 				iMs = 120000;
 				for (int i = 0; i < tb.Rows.Count; i++)
@@ -400,10 +402,11 @@ namespace PELRILOR.Tech.LedSetTime
 			{
 				if (e[0] == 4 && e[1] == 5 && e[2] == 79 && e[3] == 75)
 				{
-					// Only an acknowledged Start or an extended time is logged; an acknowledged
-					// Stop (all zero) or a Pause (-999) adds no row.
-					if (this._lastR > 0 || this._lastG > 0 || this._lastB > 0)
+					// Only an acknowledged Start or an extended time is logged, once; an acknowledged
+					// resend, Stop (all zero) or Pause (-999) adds no row.
+					if (this._IsLogPending && (this._lastR > 0 || this._lastG > 0 || this._lastB > 0))
 					{
+						this._IsLogPending = false;
 						string insertsql = string.Format("INSERT INTO log(red, green,blue,project) values({0},{1},{2},'{3}')", new object[]
 						{
 							this._lastR,
@@ -435,6 +438,7 @@ namespace PELRILOR.Tech.LedSetTime
 					this._lastR = -this._lastR + red;
 					this._lastG = -this._lastG + green;
 					this._lastB = -this._lastB + blue;
+					this._IsLogPending = true;
 				}
 			}
 		}
@@ -451,7 +455,7 @@ namespace PELRILOR.Tech.LedSetTime
 
 		private void timer1_Tick(object sender, EventArgs e)
 		{
-			this.LblTime.Text = DateTime.Now.ToString("yyyy-dd-MM HH:mm:ss") + " " + DateTime.Now.DayOfWeek.ToString();
+			this.LblTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + DateTime.Now.DayOfWeek.ToString();
 		}
 		private void FrmSet_FormClosed(object sender, FormClosedEventArgs e)
 		{
@@ -557,6 +561,7 @@ namespace PELRILOR.Tech.LedSetTime
 				this._lastR = R;
 				this._lastG = G;
 				this._lastB = B;
+				this._IsLogPending = true;
 			}
 		}
 
@@ -717,6 +722,7 @@ namespace PELRILOR.Tech.LedSetTime
 					this._lastR = R;
 					this._lastG = G;
 					this._lastB = B;
+					this._IsLogPending = true;
 				}
 			}
 			else if (BtnExtend.Tag != null)
@@ -801,9 +807,9 @@ namespace PELRILOR.Tech.LedSetTime
 				{
 					ExcelHelper.TableToExcel(tb, fileName);
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
-
+					MessageBox.Show(ex.Message);
 				}
 			}
 		}

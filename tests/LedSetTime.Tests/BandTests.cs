@@ -28,6 +28,9 @@ namespace LedSetTime.Tests
 			this.Pump(3500);
 			Assert.Equal(1, this.Rows);
 			Assert.False(this.Get<Label>("LblInfo").Visible);
+			// A programmer that acknowledges the resend adds no row either.
+			this.Form.DataReceived(this.Hid, new byte[] { 4, 5, 79, 75, 159 });
+			Assert.Equal(1, this.Rows);
 			this.Choose(1);
 			Assert.True(this.Until(() => this.Rows == 2, 4000));
 			Assert.Equal(new object[] { 7L, 4L, 1L }, this.Query("select green, blue, red from log order by ID desc").Rows[0].ItemArray);
