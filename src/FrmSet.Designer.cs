@@ -444,7 +444,7 @@ namespace PELRILOR.Tech.LedSetTime
 			this.BtnPause.TabIndex = 13;
 			this.BtnPause.Text = "Pause";
 			this.BtnPause.UseVisualStyleBackColor = true;
-			this.BtnPause.Click += new System.EventHandler(this.button1_Click);
+			this.BtnPause.Click += new System.EventHandler(this.BtnPause_Click);
 			// 
 			// LblInfo
 			// 

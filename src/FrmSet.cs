@@ -746,7 +746,7 @@ namespace PELRILOR.Tech.LedSetTime
 			this.LblInfo.Visible = false;
 		}
 
-		private void button1_Click(object sender, EventArgs e)
+		private void BtnPause_Click(object sender, EventArgs e)
 		{
 			this.BtnStop.Image = null;
 			this.BtnStop.Tag = null;
