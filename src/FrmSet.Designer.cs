@@ -52,7 +52,7 @@ namespace PELRILOR.Tech.LedSetTime
 			this.label11 = new System.Windows.Forms.Label();
 			this.TxtD_G = new System.Windows.Forms.TextBox();
 			this.label10 = new System.Windows.Forms.Label();
-			this.txtDeSc = new System.Windows.Forms.TextBox();
+			this.TxtDesc = new System.Windows.Forms.TextBox();
 			this.label9 = new System.Windows.Forms.Label();
 			this.roundPanel2 = new RoundPanel();
 			this.BtnExtend = new System.Windows.Forms.Button();
@@ -155,7 +155,7 @@ namespace PELRILOR.Tech.LedSetTime
 			this.roundPanel3.Controls.Add(this.label11);
 			this.roundPanel3.Controls.Add(this.TxtD_G);
 			this.roundPanel3.Controls.Add(this.label10);
-			this.roundPanel3.Controls.Add(this.txtDeSc);
+			this.roundPanel3.Controls.Add(this.TxtDesc);
 			this.roundPanel3.Controls.Add(this.label9);
 			this.roundPanel3.Location = new System.Drawing.Point(721, 371);
 			this.roundPanel3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -349,15 +349,15 @@ namespace PELRILOR.Tech.LedSetTime
 			this.label10.TabIndex = 13;
 			this.label10.Text = "Green (mins)";
 			// 
-			// txtDeSc
+			// TxtDesc
 			// 
-			this.txtDeSc.Font = new System.Drawing.Font("Times New Roman", 14.25F);
-			this.txtDeSc.Location = new System.Drawing.Point(149, 46);
-			this.txtDeSc.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-			this.txtDeSc.Name = "txtDeSc";
-			this.txtDeSc.Size = new System.Drawing.Size(155, 29);
-			this.txtDeSc.TabIndex = 12;
-			this.txtDeSc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.TxtDesc.Font = new System.Drawing.Font("Times New Roman", 14.25F);
+			this.TxtDesc.Location = new System.Drawing.Point(149, 46);
+			this.TxtDesc.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.TxtDesc.Name = "TxtDesc";
+			this.TxtDesc.Size = new System.Drawing.Size(155, 29);
+			this.TxtDesc.TabIndex = 12;
+			this.TxtDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// label9
 			// 

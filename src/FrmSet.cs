@@ -63,7 +63,7 @@ namespace PELRILOR.Tech.LedSetTime
 		private Label label8;
 		private Label label7;
 		private Label label6;
-		private TextBox txtDeSc;
+		private TextBox TxtDesc;
 		private Label label9;
 		private Button BtnSearch;
 		private DataGridView GvItem;
@@ -665,7 +665,7 @@ namespace PELRILOR.Tech.LedSetTime
 				DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_R.Text)),
 				DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_G.Text)),
 				DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_B.Text)),
-				this.txtDeSc.Text.Trim().Replace("'", "''")
+				this.TxtDesc.Text.Trim().Replace("'", "''")
 			});
 			CommDbFuc.ExecSql(this._dbConn, insertsql);
 			this.SearchItem();
@@ -703,11 +703,11 @@ namespace PELRILOR.Tech.LedSetTime
 			this.TxtG.Text = this.GvItem.Rows[e.RowIndex].Cells[2].Value.ToString();
 			this.TxtB.Text = this.GvItem.Rows[e.RowIndex].Cells[3].Value.ToString();
 			this.TxtR.Text = this.GvItem.Rows[e.RowIndex].Cells[4].Value.ToString();
-			this.txtDeSc.Text = this.GvItem.Rows[e.RowIndex].Cells[1].Value.ToString();
+			this.TxtDesc.Text = this.GvItem.Rows[e.RowIndex].Cells[1].Value.ToString();
 			this.TxtD_B.Text = this.TxtB.Text;
 			this.TxtD_G.Text = this.TxtG.Text;
 			this.TxtD_R.Text = this.TxtR.Text;
-			this.lblproject.Text = this.txtDeSc.Text.Trim();
+			this.lblproject.Text = this.TxtDesc.Text.Trim();
 			// The button Tags act as mode flags; Start, Stop, Pause and Extend each clear the
 			// others. With Start active, choosing a preset changes the running values at once.
 			// With Extend active, it stores them negated as a pending extension. All-zero presets

@@ -46,7 +46,7 @@ namespace LedSetTime.Tests
 		{
 			this.AddPresets("'Team A', 5, 3, 2", "'Team B', 7, 4, 1");
 			this.Choose(1);
-			Assert.Equal(new[] { "7", "4", "1", "Team B", "7", "4", "1", "Team B" }, new[] { "TxtG", "TxtB", "TxtR", "txtDeSc", "TxtD_G", "TxtD_B", "TxtD_R" }.Select(t => this.Get<TextBox>(t).Text).Concat(new[] { this.Get<Label>("lblproject").Text }));
+			Assert.Equal(new[] { "7", "4", "1", "Team B", "7", "4", "1", "Team B" }, new[] { "TxtG", "TxtB", "TxtR", "TxtDesc", "TxtD_G", "TxtD_B", "TxtD_R" }.Select(t => this.Get<TextBox>(t).Text).Concat(new[] { this.Get<Label>("lblproject").Text }));
 		}
 
 		[Fact]
@@ -56,7 +56,7 @@ namespace LedSetTime.Tests
 			this.Get<TextBox>("TxtD_G").Text = "5.7";
 			this.Get<TextBox>("TxtD_B").Text = "3 mins";
 			this.Get<TextBox>("TxtD_R").Text = "";
-			this.Get<TextBox>("txtDeSc").Text = "O'Brien a#b";
+			this.Get<TextBox>("TxtDesc").Text = "O'Brien a#b";
 			this.Click("BtnAdd");
 			Assert.Equal(new[] { "6", "3", "0" }, new[] { "TxtD_G", "TxtD_B", "TxtD_R" }.Select(t => this.Get<TextBox>(t).Text));
 			DataRow row = this.Query("select description, green, blue, red from def").Rows.Cast<DataRow>().Single();

@@ -17,7 +17,7 @@ namespace LedSetTime.Tests
 		{
 			this.AddPresets("'Team A', 5, 3, 2");
 			this.Choose(0);
-			this.Get<TextBox>("txtDeSc").Text = "Team B";
+			this.Get<TextBox>("TxtDesc").Text = "Team B";
 			this.Passwords.Enqueue(null);
 			this.Click("BtnAdd");
 			this.Passwords.Enqueue("654321");
