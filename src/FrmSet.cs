@@ -123,7 +123,7 @@ namespace PELRILOR.Tech.LedSetTime
 		/// the full frame about every 3 s. All negative, other than the -999 pause marker, sends
 		/// the short frame until a reply turns them positive. Mixed signs or -999 send nothing.
 		/// </summary>
-		private void aysc_write_time()
+		private void async_write_time()
 		{
 			while (!this._IsStop)
 			{
@@ -283,7 +283,7 @@ namespace PELRILOR.Tech.LedSetTime
 			// The send thread is started only once per form.
 			if (this._threadwrite == null)
 			{
-				this._threadwrite = new Thread(new ThreadStart(this.aysc_write_time));
+				this._threadwrite = new Thread(new ThreadStart(this.async_write_time));
 				this._threadwrite.Start();
 			}
 			this.GvHistory.ColumnHeadersDefaultCellStyle.Font = this.label1.Font;
