@@ -6,7 +6,7 @@ namespace PELRILOR.Tech.LedSetTime
 {
 	public partial class FrmPwdCheck : Form
 	{
-		public delegate void ChkPwdCompletedDelegate(object sender, bool IsNeedT);
+		public delegate void ChkPwdCompletedDelegate(object sender, bool isPass);
 
 		/// <summary>
 		/// Raised once each time the dialog closes: true only when OK was pressed with the
@@ -19,7 +19,7 @@ namespace PELRILOR.Tech.LedSetTime
 		/// <summary>
 		/// The one dialog, made anew once it has been disposed.
 		/// </summary>
-		public static FrmPwdCheck InStance
+		public static FrmPwdCheck Instance
 		{
 			get
 			{

@@ -618,28 +618,28 @@ namespace PELRILOR.Tech.LedSetTime
                 this.TimeLock.Enabled = true;
 				return 0;
 			}
-			FrmPwdCheck.InStance.OnChkPwdCompleted += InStance_OnChkPwdCompleted;
-			FrmPwdCheck.InStance.ShowDialog();
-			FrmPwdCheck.InStance.Activate();
+			FrmPwdCheck.Instance.OnChkPwdCompleted += Instance_OnChkPwdCompleted;
+			FrmPwdCheck.Instance.ShowDialog();
+			FrmPwdCheck.Instance.Activate();
 			if (!this._IsLocked)
 			{
 				return 0;
 			}
 			return 1;
 		}
-		private void InStance_OnChkPwdCompleted(object sender, bool IsNeedT)
+		private void Instance_OnChkPwdCompleted(object sender, bool isPass)
 		{
 			var obj = sender as FrmPwdCheck;
 			try
 			{
                 // The handler removes itself so repeated prompts do not add handlers that run more
                 // than once.
-                obj.OnChkPwdCompleted -= InStance_OnChkPwdCompleted;
+                obj.OnChkPwdCompleted -= Instance_OnChkPwdCompleted;
             }
 			catch
             {
             }
-			if (IsNeedT)
+			if (isPass)
 			{
 				this._IsLocked = false;
 

@@ -93,7 +93,7 @@ namespace LedSetTime.Tests
 
 		private void Respond(object sender, EventArgs e)
 		{
-			FrmPwdCheck dialog = FrmPwdCheck.InStance;
+			FrmPwdCheck dialog = FrmPwdCheck.Instance;
 			if (dialog.Visible)
 			{
 				this.PasswordDialogs++;
