@@ -612,9 +612,9 @@ namespace PELRILOR.Tech.LedSetTime
 			if (!this._IsLocked)
 			{
 
-				var iMs = DoubleExtend.ToInt32(StringExtend.Val(ConfigHelp.GetConfig("LockInterval", "30")));
+				var iSeconds = DoubleExtend.ToInt32(StringExtend.Val(ConfigHelp.GetConfig("LockInterval", "30")));
 				this.TimeLock.Enabled = false;
-                this.TimeLock.Interval = iMs * 1000;
+                this.TimeLock.Interval = iSeconds * 1000;
                 this.TimeLock.Enabled = true;
 				return 0;
 			}
@@ -643,9 +643,9 @@ namespace PELRILOR.Tech.LedSetTime
 			{
 				this._IsLocked = false;
 
-                var iMs = DoubleExtend.ToInt32(StringExtend.Val(ConfigHelp.GetConfig("LockInterval", "30")));
+                var iSeconds = DoubleExtend.ToInt32(StringExtend.Val(ConfigHelp.GetConfig("LockInterval", "30")));
 				this.TimeLock.Enabled = false;
-                this.TimeLock.Interval = iMs * 1000;
+                this.TimeLock.Interval = iSeconds * 1000;
                 this.TimeLock.Enabled = true;
             }
         }
