@@ -330,9 +330,9 @@ namespace PELRILOR.Tech.LedSetTime
 						tb.Rows[i]["state"] = "Green";
 						countG++;
 					}
-					else if (now <= time.AddMinutes((double)(G + B)))
+					else if (now <= time.AddMinutes(G + B))
 					{
-						timeRemain = time.AddMinutes((double)(G + B)) - now;
+						timeRemain = time.AddMinutes(G + B) - now;
 						if (iMs > timeRemain.TotalMilliseconds)
 						{
 							iMs = DoubleExtend.ToInt32(timeRemain.TotalMilliseconds);
@@ -340,9 +340,9 @@ namespace PELRILOR.Tech.LedSetTime
 						tb.Rows[i]["state"] = "Blue";
 						countB++;
 					}
-					else if (now <= time.AddMinutes((double)(G + B + R)))
+					else if (now <= time.AddMinutes(G + B + R))
 					{
-						timeRemain = time.AddMinutes((double)(G + B + R)) - now;
+						timeRemain = time.AddMinutes(G + B + R) - now;
 						if (iMs > timeRemain.TotalMilliseconds)
 						{
 							iMs = DoubleExtend.ToInt32(timeRemain.TotalMilliseconds);
@@ -470,7 +470,7 @@ namespace PELRILOR.Tech.LedSetTime
 			// byte 0 out. Example: R = 300 gives bytes 1 and 44. Values above 65535 lose their
 			// high bits.
 			int iCheckX = 0;
-			sendBytes[0] = (byte)0x0B;
+			sendBytes[0] = 0x0B;
 			sendBytes[1] = 0x05;
 			sendBytes[2] = 0x52;
 
@@ -510,7 +510,7 @@ namespace PELRILOR.Tech.LedSetTime
 			// Fixed frame; its checksum is the sum of bytes 1 to 5 mod 256, the same rule as
 			// SendBytes.
 			int iCheckX = 0;
-			sendBytes[0] = (byte)0x07;
+			sendBytes[0] = 0x07;
 			sendBytes[1] = 0x06;
 			sendBytes[2] = 0x52;
 			sendBytes[3] = 0x45;
