@@ -389,7 +389,7 @@ namespace PELRILOR.Tech.LedSetTime
 		}
 		private void SearchItem()
 		{
-			string strSql = string.Format("select ID,description,green,blue,red from def", new object[0]);
+			string strSql = "select ID,description,green,blue,red from def";
 			DataTable tb = CommDbFuc.GetTableBySql(this._dbConn, strSql);
 			this.GvItem.ReadOnly = true;
 			this.GvItem.DataSource = tb;
@@ -407,13 +407,11 @@ namespace PELRILOR.Tech.LedSetTime
 					if (this._IsLogPending && (this._lastR > 0 || this._lastG > 0 || this._lastB > 0))
 					{
 						this._IsLogPending = false;
-						string insertsql = string.Format("INSERT INTO log(red, green,blue,project) values({0},{1},{2},'{3}')", new object[]
-						{
+						string insertsql = string.Format("INSERT INTO log(red, green,blue,project) values({0},{1},{2},'{3}')",
 							this._lastR,
 							this._lastG,
 							this._lastB,
-							this.lblproject.Text.Replace("'", "''")
-						});
+							this.lblproject.Text.Replace("'", "''"));
 						CommDbFuc.ExecSql(this._dbConn, insertsql);
 						// Invoke runs the grid refresh and the notice on the UI thread and waits
 						// for them to finish.
@@ -660,13 +658,11 @@ namespace PELRILOR.Tech.LedSetTime
 			this.TxtD_R.Text = DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_R.Text)).ToString();
 			this.TxtD_G.Text = DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_G.Text)).ToString();
 			this.TxtD_B.Text = DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_B.Text)).ToString();
-			string insertsql = string.Format("INSERT INTO def(red, green,blue,description) values({0},{1},{2},'{3}')", new object[]
-			{
+			string insertsql = string.Format("INSERT INTO def(red, green,blue,description) values({0},{1},{2},'{3}')",
 				DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_R.Text)),
 				DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_G.Text)),
 				DoubleExtend.ToInt32(StringExtend.Val(this.TxtD_B.Text)),
-				this.TxtDesc.Text.Trim().Replace("'", "''")
-			});
+				this.TxtDesc.Text.Trim().Replace("'", "''"));
 			CommDbFuc.ExecSql(this._dbConn, insertsql);
 			this.SearchItem();
 		}
@@ -689,7 +685,7 @@ namespace PELRILOR.Tech.LedSetTime
 			DataGridViewRow row = this.GvItem.CurrentRow;
 			// The ID comes from the hidden first column.
 			int id = DoubleExtend.ToInt32(StringExtend.Val(row.Cells[0].Value.ToString()));
-			string delsql = string.Format("DELETE FROM def WHERE ID=" + id.ToString(), new object[0]);
+			string delsql = "DELETE FROM def WHERE ID=" + id.ToString();
 			CommDbFuc.ExecSql(this._dbConn, delsql);
 			this.SearchItem();
 		}
