@@ -12,7 +12,7 @@ namespace PELRILOR.Tech.LedSetTime
 		/// Raised once each time the dialog closes: true only when OK was pressed with the
 		/// configured password typed.
 		/// </summary>
-		public event FrmPwdCheck.ChkPwdCompletedDelegate OnChkPwdCompleted;
+		public event ChkPwdCompletedDelegate OnChkPwdCompleted;
 
 		private static FrmPwdCheck _instance;
 
@@ -23,11 +23,11 @@ namespace PELRILOR.Tech.LedSetTime
 		{
 			get
 			{
-				if (FrmPwdCheck._instance == null || FrmPwdCheck._instance.IsDisposed)
+				if (_instance == null || _instance.IsDisposed)
 				{
-					FrmPwdCheck._instance = new FrmPwdCheck();
+					_instance = new FrmPwdCheck();
 				}
-				return FrmPwdCheck._instance;
+				return _instance;
 			}
 		}
 

@@ -23,13 +23,13 @@ namespace PELRILOR.Tech.LedSetTime
 
 		public delegate void isConnectedDelegate(bool isConnected);
 
-		private FrmSet.connectStatusStruct connectStatus;
+		private connectStatusStruct connectStatus;
 
-		public FrmSet.isConnectedDelegate isConnectedFunc;
+		public isConnectedDelegate isConnectedFunc;
 
 		private Thread _threadwrite;
 
-		public FrmSet.PushReceiveDataDele pushReceiveData;
+		public PushReceiveDataDele pushReceiveData;
 
 		public int M_SearchCount;
 
@@ -415,7 +415,7 @@ namespace PELRILOR.Tech.LedSetTime
 						CommDbFuc.ExecSql(this._dbConn, insertsql);
 						// Invoke runs the grid refresh and the notice on the UI thread and waits
 						// for them to finish.
-						base.Invoke(new Action(delegate
+						this.Invoke(new Action(delegate
 						{
 							this.BtnSearch_Click(null, null);
 							this.LblInfo.Visible = true;
@@ -547,10 +547,9 @@ namespace PELRILOR.Tech.LedSetTime
 
 			this.BtnExtend.Image = null;
 			this.BtnExtend.Tag = null;
-			bool bRes = false;
 			if (this.hid.bConnected)
 			{
-				bRes = this.SendBytes(R, G, B);
+				this.SendBytes(R, G, B);
 			}
 
 			// All-zero input leaves the previous values in place for the loop.
@@ -837,10 +836,9 @@ namespace PELRILOR.Tech.LedSetTime
 			int R = DoubleExtend.ToInt32(StringExtend.Val(this.TxtR.Text));
 			int G = DoubleExtend.ToInt32(StringExtend.Val(this.TxtG.Text));
 			int B = DoubleExtend.ToInt32(StringExtend.Val(this.TxtB.Text));
-			bool bRes = false;
 			if (this.hid.bConnected)
 			{
-				bRes = this.SendExBytes(-R, -G, -B);
+				this.SendExBytes(-R, -G, -B);
 			}
 			// Negated values mark an extension as pending for the send loop; the device's reply
 			// adds them to its current values in DataReceived.
